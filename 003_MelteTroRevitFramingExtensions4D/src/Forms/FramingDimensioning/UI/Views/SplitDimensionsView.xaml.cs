@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+namespace MelteTro.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
+{
+    public partial class SplitDimensionsView : UserControl
+    {
+        /// <summary>
+        /// Only loads its XAML; there is no logic in the code-behind.
+        /// </summary>
+        public SplitDimensionsView()
+        {
+            InitializeComponent();
+        }
+    }
+}

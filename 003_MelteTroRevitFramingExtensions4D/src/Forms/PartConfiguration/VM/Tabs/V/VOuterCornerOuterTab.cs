@@ -1,0 +1,29 @@
+using MelteTro.Revit.MenuBuilder.Classes.BaseCommands;
+using MelteTro.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.L;
+using Ac.Mui.Regions;
+using MelteTro.Common;
+using MelteTro.Wpf.Extensions.Base;
+using System.Xml.Serialization;
+using MelteTro.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Shared;
+
+namespace MelteTro.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.V
+{
+    /// <summary>
+    /// V outer-corner outer sheathing tab. It uses the base name "LConnectionTree_Tab3" from its
+    /// own V folder.
+    /// </summary>
+    public class VOuterCornerOuterTab : MouseMoveChangeImageTabBase
+    {
+        public VOuterCornerOuterTab()
+        {
+            this.TAG = "PartConnectionSettingsWithSecondaryTab";
+            this.DisplayName = Ac.Mui.Localization.GetString("globalCaptionOuterOutterSheating");
+            BaseImagePath = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\V\\Outer-Corner-Outer-Sheating\\";
+            BaseImageName = "LConnectionTree_Tab3";
+            // Must follow the path and name assignments, because the defaults are built from both.
+            SetDefaultImages();
+        }
+
+        public bool IsModification { get; set; }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Windows.Controls;
+using MelteTro.Revit.ReinforcementTools.Forms.PreviewTools;
+using MelteTro.Revit.ReinforcementTools.Input.RebarHookInput;
+using MelteTro.Revit.ReinforcementTools.Model;
+using MelteTro.Revit.ReinforcementTools.Utilities;
+using MelteTro.Wpf.Extensions.ComboBoxes;
+using Autodesk.Revit.UI;
+using System.Windows;
+using MelteTro.Revit.ReinforcementTools.Model.MayorReinforcement;
+using MelteTro.Revit.InsertExtensions;
+using System.Reflection.PortableExecutable;
+
+
+namespace MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement.WallMainReinforcement
+{
+    public partial class LayerMainBarConfig : UserControl
+    {
+        /// <summary>
+        /// Per-layer options: a create check box, bar type, and start and end hook types.
+        /// Code-behind only loads the XAML.
+        /// </summary>
+        public LayerMainBarConfig()
+        {
+            InitializeComponent();
+        }
+
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows.Controls;
+using MelteTro.Revit.ReinforcementTools.Forms.PreviewTools;
+using MelteTro.Revit.ReinforcementTools.Model.MayorReinforcement;
+
+namespace MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrupReinforcement
+{
+    public partial class OStirrupHookConfigTitles : UserControl
+    {
+        /// <summary>
+        /// Header counterpart to OStirrupHookConfigData; it carries no logic of its own.
+        /// </summary>
+        public OStirrupHookConfigTitles()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Windows.Controls;
+using MelteTro.Revit.InsertExtensions;
+using Autodesk.Revit.UI;
+using MelteTro.Revit.ReinforcementTools.Model.MayorReinforcement.Mayor;
+
+namespace MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrupReinforcement
+{
+    public partial class UBarItemInConfigView : UserControl
+    {
+        /// <summary>
+        /// Content comes entirely from the XAML; the code-behind only loads it.
+        /// </summary>
+        public UBarItemInConfigView()
+        {
+            InitializeComponent();
+        }
+    }
+}
