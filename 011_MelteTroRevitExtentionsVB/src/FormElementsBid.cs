@@ -1,11 +1,5 @@
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Architecture;
-using Autodesk.Revit.DB.Electrical;
-using Autodesk.Revit.DB.ExtensibleStorage;
-using Autodesk.Revit.DB.Mechanical;
-using Autodesk.Revit.DB.Plumbing;
 using Autodesk.Revit.UI;
-using Elsehemy.Windows.Forms;
 using System.Configuration;
 using System.Windows.Forms;
 using System.Xml.Serialization;
