@@ -31,7 +31,7 @@ public static class Preloader {
         _ = new Styles.WpfStylesPreload();
 
         // MelteTro.Wpf.Controls
-        _ = new Controls.Preload();
+        _ = new Controls.WpfControlsHack();
 
         // MelteTro.Wpf.Common
         _ = new Common.Preload();

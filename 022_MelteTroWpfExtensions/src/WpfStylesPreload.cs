@@ -1,0 +1,9 @@
+namespace MelteTro.Wpf.Extensions
+{
+    /// <summary>
+    /// Holds no state; other code references this type to load the assembly.
+    /// </summary>
+    public class WpfStylesPreload
+    {
+    }
+}
