@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Controls;
-using MelteTro.Revit.InsertExtensions;
 using Autodesk.Revit.UI;
-using MelteTro.Revit.ReinforcementTools.Model.MayorReinforcement;
-using MelteTro.Revit.ReinforcementTools.Utilities;
 using System.Windows;
 
 namespace MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement

@@ -2,10 +2,8 @@ using System.ComponentModel;
 using System.Windows.Controls;
 using MelteTro.Wpf.Extensions;
 using MelteTro.Revit.ReinforcementTools.Forms.PreviewTools;
-using MelteTro.Revit.ReinforcementTools.Utilities;
 using Autodesk.Revit.UI;
 using System.Windows;
-using MelteTro.Revit.ReinforcementTools.Model.MayorReinforcement.Mayor;
 
 namespace MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement
 {
@@ -17,6 +15,11 @@ namespace MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement
         public BarItemInConfigPreviewFlipped()
         {
             InitializeComponent();
+            DataContextChanged += (_, e) =>
+            {
+                if (e.OldValue is INotifyPropertyChanged oldItem) oldItem.PropertyChanged -= OnCustomConnectionChanged;
+                if (e.NewValue is INotifyPropertyChanged newItem) newItem.PropertyChanged += OnCustomConnectionChanged;
+            };
         }
 
 

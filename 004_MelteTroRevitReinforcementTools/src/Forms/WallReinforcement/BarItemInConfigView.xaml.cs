@@ -1,7 +1,5 @@
 using System.Windows.Controls;
-using MelteTro.Revit.InsertExtensions;
 using Autodesk.Revit.UI;
-using MelteTro.Revit.ReinforcementTools.Model.MayorReinforcement.Mayor;
 
 namespace MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement
 {

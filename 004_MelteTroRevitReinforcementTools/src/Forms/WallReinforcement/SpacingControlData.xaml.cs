@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using MelteTro.Revit.ReinforcementTools.Utilities;
 
 namespace MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement
 {

@@ -1,13 +1,7 @@
 using System.Windows.Controls;
 using MelteTro.Revit.ReinforcementTools.Forms.PreviewTools;
-using MelteTro.Revit.ReinforcementTools.Input.RebarHookInput;
-using MelteTro.Revit.ReinforcementTools.Model;
-using MelteTro.Revit.ReinforcementTools.Utilities;
-using MelteTro.Wpf.Extensions.ComboBoxes;
 using Autodesk.Revit.UI;
 using System.Windows;
-using MelteTro.Revit.ReinforcementTools.Model.MayorReinforcement;
-using MelteTro.Revit.InsertExtensions;
 using System.Reflection.PortableExecutable;
 
 

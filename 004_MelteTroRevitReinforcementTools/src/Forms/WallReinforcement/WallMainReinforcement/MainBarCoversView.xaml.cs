@@ -1,6 +1,4 @@
 using System.Windows.Controls;
-using MelteTro.Revit.ReinforcementTools.Model;
-using MelteTro.Wpf.Extensions.ComboBoxes;
 
 namespace MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement.WallMainReinforcement
 {

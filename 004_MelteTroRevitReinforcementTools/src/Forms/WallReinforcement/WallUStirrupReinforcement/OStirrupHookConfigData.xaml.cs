@@ -1,8 +1,4 @@
 using System.Windows.Controls;
-using MelteTro.Revit.ReinforcementTools.Input.RebarHookInput;
-using MelteTro.Revit.ReinforcementTools.Model;
-using MelteTro.Revit.ReinforcementTools.Utilities;
-using MelteTro.Wpf.Extensions.ComboBoxes;
 using Autodesk.Revit.UI;
 
 namespace MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrupReinforcement

@@ -1,11 +1,7 @@
 using System.Windows.Controls;
-using MelteTro.Revit.InsertExtensions;
 using Autodesk.Revit.UI;
-using MelteTro.Revit.ReinforcementTools.Model.MayorReinforcement;
-using MelteTro.Revit.ReinforcementTools.Utilities;
 using System.Windows;
 using MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrupReinforcement;
-using MelteTro.Revit.ReinforcementTools.Model;
 
 namespace MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrupReinforcement
 {

@@ -1,6 +1,5 @@
 using System.Windows.Controls;
 using MelteTro.Revit.ReinforcementTools.Forms.PreviewTools;
-using MelteTro.Revit.ReinforcementTools.Model.MayorReinforcement;
 
 namespace MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrupReinforcement
 {
