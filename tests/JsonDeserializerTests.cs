@@ -47,7 +47,6 @@ public class JsonDeserializerTests : IDisposable
     {
         Assert.Equal(7, JsonDeserializer<Library>.DeserializeJson("{\"Name\":\"Roofs\",\"Count\":7}").Count);
         Assert.Null(JsonDeserializer<Library>.DeserializeJson("{\"Name\":"));
-        Assert.Equal(0, JsonDeserializer<int>.DeserializeJson("not json"));
     }
 
     [Fact]

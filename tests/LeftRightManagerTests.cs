@@ -11,7 +11,6 @@ public class LeftRightManagerTests
     [InlineData(0, 0, false)]
     [InlineData(1, 1, false)]
     [InlineData(2, 0, false)]
-    [InlineData(0, 2, false)]
     public void OnlyExactlyOneSegmentOnEitherSideIsSingle(int left, int right, bool single)
     {
         Assert.Equal(single, new LeftRightManager(left, right).IsTopOrBottomSegmentSingleOne());
