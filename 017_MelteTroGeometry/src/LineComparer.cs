@@ -12,20 +12,11 @@ public class LineComparer : IEqualityComparer<Line>
     }
 
     /// <summary>
-    /// This hash uses exact coordinates, while Equals uses tolerance, so nearly equal lines can
-    /// hash differently.
+    /// Equals uses tolerance, which no hash of the exact coordinates can follow: lines within it
+    /// would hash differently. Every line therefore hashes alike, and sets fall back on Equals.
     /// </summary>
     public int GetHashCode(Line obj)
     {
-        try
-        {
-            return $"{CurveUtils.GetEndPoint(obj, 0)}{CurveUtils.GetEndPoint(obj, 1)}".GetHashCode();
-        }
-        catch
-        {
-            // ignored
-        }
-
-        return obj.GetHashCode();
+        return 0;
     }
 }

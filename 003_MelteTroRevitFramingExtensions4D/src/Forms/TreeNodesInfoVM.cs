@@ -48,8 +48,7 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms
 
         private TreeNodeInfoVM _windowFraming = new TreeNodeInfoVM(FramingLocalizationUtils.GetString("globalCaptionWindowFraming", ""),
             "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Window_Framing.png",
-            "WindowFraming",
-            "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Window_Framing.png");
+            "WindowFraming", "OpeningFrame");
         public TreeNodeInfoVM WindowFraming { get => _windowFraming; set => _windowFraming = value; }
 
         private TreeNodeInfoVM _doorFraming = new TreeNodeInfoVM(FramingLocalizationUtils.GetString("globalCaptionDoorFraming", ""),

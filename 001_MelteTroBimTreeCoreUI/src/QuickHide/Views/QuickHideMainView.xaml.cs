@@ -27,6 +27,7 @@ namespace MelteTro.BimTreeCore.UI.QuickHide.Views
             if (bimModel.ParentView == null)
             {
                 ((QuickHideRepresenterModel)DataContext).ViewLoaded();
+                Loaded -= MainView_Loaded;
             }
         }
 

@@ -76,10 +76,10 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
             var previousSize = e.PreviousSize.Width;
 
             // Runs once: the first layout reports a previous width of 0 and is skipped, and the
-            // next resize captures the width.
+            // next resize captures the width, or the width it left when that resize is a collapse.
             if (_widthOnStart == 0 && previousSize != 0)
             {
-                _widthOnStart = newSize;
+                _widthOnStart = Math.Abs(newSize - _widthCollapsed) < 1 ? previousSize : newSize;
                 // From here on only the height follows the content, so the collapse and expand
                 // widths are not overridden by measurement.
                 SizeToContent = SizeToContent.Height;

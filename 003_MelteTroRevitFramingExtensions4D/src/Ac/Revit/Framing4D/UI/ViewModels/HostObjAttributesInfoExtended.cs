@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Interop;
 using System.Windows.Media;
@@ -174,11 +175,18 @@ public class
         var prevImage = frameHostType.GetPreviewImage(new System.Drawing.Size(256, 256));
         if (prevImage is not null)
         {
+            // The GDI bitmap is copied into the BitmapSource, so both it and the image are freed.
+            var hBitmap = prevImage.GetHbitmap();
             PreviewImage = Imaging.CreateBitmapSourceFromHBitmap(
-                prevImage.GetHbitmap(), 
+                hBitmap,
                 IntPtr.Zero,
                 Int32Rect.Empty,
                 BitmapSizeOptions.FromWidthAndHeight(32, 32));
+            DeleteObject(hBitmap);
+            prevImage.Dispose();
         }
     }
+
+    [DllImport("gdi32.dll")]
+    private static extern bool DeleteObject(IntPtr hObject);
 }
