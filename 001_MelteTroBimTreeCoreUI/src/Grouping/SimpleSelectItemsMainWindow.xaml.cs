@@ -23,8 +23,8 @@ namespace MelteTro.BimTreeCore.UI.Grouping
 
         private void ViewClosing(object sender, CancelEventArgs e)
         {
-            var validValidation = (ViewModelBase)DataContext;
-            if (!validValidation.CanClose(null))
+            var viewModel = (ViewModelBase)DataContext;
+            if (!viewModel.CanClose(null))
             {
                 e.Cancel = true;
                 return;
@@ -32,8 +32,8 @@ namespace MelteTro.BimTreeCore.UI.Grouping
 
             // The handler is removed before CloseView(true) so this window's CloseView, which
             // calls Close(), is not reached again while closing.
-            validValidation.Close -= CloseView;
-            validValidation.CloseView(true);
+            viewModel.Close -= CloseView;
+            viewModel.CloseView(true);
         }
 
 #pragma warning disable 0618
@@ -41,9 +41,9 @@ namespace MelteTro.BimTreeCore.UI.Grouping
         /// Setting DialogResult works only when the window was opened with ShowDialog. Otherwise
         /// WPF throws InvalidOperationException.
         /// </summary>
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
-            DialogResult = b;
+            DialogResult = dialogResult;
             ((ViewModelBase)DataContext).Close -= CloseView;
             Close();
         }

@@ -26,7 +26,7 @@ namespace MelteTro.BimTreeCore.UI.QuickHide.Views
             DataContext = bimModel;
             if (bimModel.ParentView == null)
             {
-                ((QuickHideRepresenterModel)DataContext).ViewLoaded();
+                bimModel.ViewLoaded();
                 Loaded -= MainView_Loaded;
             }
         }
@@ -35,7 +35,7 @@ namespace MelteTro.BimTreeCore.UI.QuickHide.Views
         {
             // DataContext stays null until SetModel is called, so loading first must not call into
             // the model.
-            if ((QuickHideRepresenterModel)DataContext != null)
+            if (DataContext != null)
             {
                 ((QuickHideRepresenterModel)DataContext).ViewLoaded();
             }
@@ -46,18 +46,18 @@ namespace MelteTro.BimTreeCore.UI.QuickHide.Views
 
         private void ViewClosing(object sender, CancelEventArgs e)
         {
-            var validValidation = (ViewModelBaseWithUIValidation)DataContext;
-            if (!validValidation.CanClose(null))
+            var viewModel = (ViewModelBaseWithUIValidation)DataContext;
+            if (!viewModel.CanClose(null))
             {
                 e.Cancel = true;
                 return;
             }
 
-            validValidation.Close -= CloseView;
-            validValidation.CloseView(true);
+            viewModel.Close -= CloseView;
+            viewModel.CloseView(true);
         }
 
-        private void CloseView(bool b)
+        private void CloseView(bool dialogResult)
         {
             ((QuickHideRepresenterModel)DataContext).Close -= CloseView;
         }
