@@ -33,14 +33,14 @@ namespace MelteTro.ElementExtentions.StorageClasses
             // A null list means there is nothing to delete.
             if (Items != null)
             {
-                foreach (var element in Items)
+                foreach (var item in Items)
                 {
-                    if (element.InsertedElement.UniqueId == Inserted.UniqueId)
+                    if (item.InsertedElement.UniqueId == Inserted.UniqueId)
                     {
                         // Returning right after Remove keeps the enumerator from being advanced
                         // over a changed list, which would throw; only the first item with a
                         // matching UniqueId is removed.
-                        Items.Remove(element);
+                        Items.Remove(item);
                         return;
                     }
                 }
