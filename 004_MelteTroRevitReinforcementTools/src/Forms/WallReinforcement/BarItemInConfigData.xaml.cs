@@ -28,10 +28,10 @@ namespace MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement
                 {
                     // Rows not generated yet come back null and get their number when their own
                     // LoadingRow fires.
-                    DataGridRow? myDataGridRow = (DataGridRow)dg.ItemContainerGenerator.ContainerFromIndex(i);
-                    if (myDataGridRow != null)
+                    DataGridRow? row = (DataGridRow)dg.ItemContainerGenerator.ContainerFromIndex(i);
+                    if (row != null)
                     {
-                        myDataGridRow.Header = (myDataGridRow.GetIndex() + 1).ToString();
+                        row.Header = (row.GetIndex() + 1).ToString();
                     }
                 }
             }

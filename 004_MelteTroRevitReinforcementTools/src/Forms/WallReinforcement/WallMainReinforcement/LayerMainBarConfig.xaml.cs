@@ -2,7 +2,6 @@ using System.Windows.Controls;
 using MelteTro.Revit.ReinforcementTools.Forms.PreviewTools;
 using Autodesk.Revit.UI;
 using System.Windows;
-using System.Reflection.PortableExecutable;
 
 
 namespace MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement.WallMainReinforcement

@@ -27,10 +27,10 @@ namespace MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrup
                 {
                     // Rows not generated yet return null and are numbered when their own
                     // LoadingRow fires.
-                    DataGridRow? myDataGridRow = (DataGridRow)dg.ItemContainerGenerator.ContainerFromIndex(i);
-                    if (myDataGridRow != null)
+                    DataGridRow? row = (DataGridRow)dg.ItemContainerGenerator.ContainerFromIndex(i);
+                    if (row != null)
                     {
-                        myDataGridRow.Header = (myDataGridRow.GetIndex() + 1).ToString();
+                        row.Header = (row.GetIndex() + 1).ToString();
                     }
                 }
             }

@@ -1,7 +1,6 @@
 using System.Windows.Controls;
 using Autodesk.Revit.UI;
 using System.Windows;
-using MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrupReinforcement;
 
 namespace MelteTro.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrupReinforcement
 {
