@@ -6,13 +6,13 @@ namespace MelteTro.Revit.SmartDetails.Extensions
 {
     public static class EnumerableExtensions
     {
-        public static T GetMax<T, TCompare>(this IEnumerable<T> sequence, Func<T, TCompare> comparer) where TCompare : IComparable<TCompare>
+        public static T GetMax<T, TCompare>(this IEnumerable<T> sequence, Func<T, TCompare> keySelector) where TCompare : IComparable<TCompare>
         {
             // Unseeded Aggregate throws InvalidOperationException on an empty sequence.
             return sequence.Aggregate((i1, i2) =>
             {
                 // >= keeps the earlier item when keys tie.
-                if (comparer(i1).CompareTo(comparer(i2)) >= 0)
+                if (keySelector(i1).CompareTo(keySelector(i2)) >= 0)
                 {
                     return i1;
                 }
