@@ -12,14 +12,14 @@ public class JsonDeserializer<T>
     {
         using (var client = new WebClient())
         {
-            var json = client.DownloadData(url);
+            var data = client.DownloadData(url);
             // Bytes are always decoded as UTF-8, whatever charset the server sends.
-            var decoded = Encoding.UTF8.GetString(json);
+            var json = Encoding.UTF8.GetString(data);
 
             // Only parse failures yield default(T); download errors reach the caller.
             try
             {
-                return JsonConvert.DeserializeObject<T>(decoded);
+                return JsonConvert.DeserializeObject<T>(json);
             }
             catch (System.Exception)
             {
@@ -56,11 +56,11 @@ public class JsonDeserializer<T>
         }
     }
 
-    public static string Serialize(object json)
+    public static string Serialize(object value)
     {
         try
         {
-            return JsonConvert.SerializeObject(json);
+            return JsonConvert.SerializeObject(value);
         }
         catch
         {

@@ -29,9 +29,9 @@ namespace MelteTro.CommonControls.UI.ItemsSelection
             // The parameter must be a ComboBox; anything else makes the cast null and the
             // DataContext read throw. A DataContext implementing ICmbBoxRevit receives the load;
             // otherwise this command's view model does.
-            if ((parameter as System.Windows.Controls.ComboBox)!.DataContext is ICmbBoxRevit obj)
+            if ((parameter as System.Windows.Controls.ComboBox)!.DataContext is ICmbBoxRevit owner)
             {
-                obj.ComboBoxRevitVMDataContext.ComboRevitElements_Loaded(parameter);
+                owner.ComboBoxRevitVMDataContext.ComboRevitElements_Loaded(parameter);
             }
             else
             {
