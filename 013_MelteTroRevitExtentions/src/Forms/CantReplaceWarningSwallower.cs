@@ -7,11 +7,11 @@ namespace MelteTro.Revit.Extentions.Forms {
       var failureMessages = failuresAccessor.GetFailureMessages();
 
       foreach (var failureMessageAccessor in failureMessages) {
-        int tryGet = failuresAccessor.GetAttemptedResolutionTypes(failureMessageAccessor).Count;
+        int attemptedResolutionCount = failuresAccessor.GetAttemptedResolutionTypes(failureMessageAccessor).Count;
 
         // Three or more attempted resolutions on any one failure rolls back the whole transaction;
         // the first matching failure decides, and later messages go unchecked.
-        if (tryGet >= 3) {
+        if (attemptedResolutionCount >= 3) {
           TaskDialog.Show("Error", "Cannot resolve failures - transaction will be rolled back.");
 
           return FailureProcessingResult.ProceedWithRollBack;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using MelteTro.Revit.Extentions.Common.Controls;
 
 namespace MelteTro.Revit.Extentions.Common.Controls
 {
@@ -46,11 +45,11 @@ namespace MelteTro.Revit.Extentions.Common.Controls
 
     public class ListViewItemSorterForDefaultIndexes : IComparer<ListViewFieldsOrderListClass>
     {
-        public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+        public int Compare(ListViewFieldsOrderListClass row1, ListViewFieldsOrderListClass row2)
         {
             // Both rows must be non-null. Ties return 0, so an unstable sort such as List.Sort may
             // reorder rows that share a default position.
-            return index1.defaultIndex.CompareTo(index2.defaultIndex);
+            return row1.defaultIndex.CompareTo(row2.defaultIndex);
         }
     }
 }
