@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using MelteTro.Geometry;
 using Autodesk.Revit.DB;
 
 namespace MelteTro.Geometry;

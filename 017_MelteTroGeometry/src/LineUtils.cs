@@ -70,9 +70,7 @@ public static class LineUtils
             var newStartPoint = new XYZ(newStartX, newStartY, lineStartPoint.Z);
             var newEndPoint = new XYZ(newEndX, newEndY, lineEndPoint.Z);
 
-            var readLine = Line.CreateBound(newStartPoint, newEndPoint);
-
-            return readLine;
+            return Line.CreateBound(newStartPoint, newEndPoint);
         }
         catch (Exception e)
         {
