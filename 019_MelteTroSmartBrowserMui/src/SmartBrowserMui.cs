@@ -18,8 +18,7 @@ namespace MelteTro.SmartBrowser.Mui
         {
             // Texts always come from this assembly's resources, whichever assembly calls, and
             // defaultValue is passed through unchanged.
-            string retStr = Localization.GetString(Assembly.GetExecutingAssembly(), mlCode, defaultValue);
-            return retStr;
+            return Localization.GetString(Assembly.GetExecutingAssembly(), mlCode, defaultValue);
         }
 
         /// <summary>
@@ -32,8 +31,7 @@ namespace MelteTro.SmartBrowser.Mui
         {
             // Texts come from the caller's assembly, not this one. NoInlining keeps this method as
             // its own stack frame, so GetCallingAssembly returns the real caller.
-            string retStr = Localization.GetString(Assembly.GetCallingAssembly(), name, arguments);
-            return retStr;
+            return Localization.GetString(Assembly.GetCallingAssembly(), name, arguments);
         }
         #endregion
 
