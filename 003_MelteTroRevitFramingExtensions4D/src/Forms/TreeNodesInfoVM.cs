@@ -30,7 +30,7 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms
         private ConfigurationType ct;
         public ConfigurationType Ct { get => ct; set => ct = value; }
         #endregion property
-        #region ┐ьЄчх ш эрёЄЁющъш
+        #region Common settings
         /// <summary>
         /// Field initializers run before any constructor body, so each instance starts with its own
         /// wall-layout nodes. The constructors and factories then change those nodes in place.
@@ -39,8 +39,8 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms
             "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Common_Settings.png",
             "CommonSettings", "WallFrame");
         public TreeNodeInfoVM CommonSettings { get => _commonSettings; set => _commonSettings = value; }
-        #endregion ┐ьЄчх ш эрёЄЁющъш
-        #region └я
+        #endregion Common settings
+        #region Openings
         private TreeNodeInfoVM _wallFraming = new TreeNodeInfoVM("Wall Framing",//locrm
             "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Common_Settings.png",
             "WallFraming", "OpeningFrame");
@@ -60,9 +60,9 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms
             "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Opening_Framing.png",
             "OpeningFraming", "OpeningFrame");
         public TreeNodeInfoVM OpeningFraming { get => _openingFraming; set => _openingFraming = value; }
-        #endregion └я
+        #endregion Openings
 
-        #region █Ё эшщ
+        #region Connections and elements
         private TreeNodeInfoVM _lConnection = new TreeNodeInfoVM(FramingLocalizationUtils.GetString("globalCaptionLConnection", ""),
             "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\L_Connections.png",
             "LConnection", "OpeningFrame");
@@ -132,8 +132,8 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms
             "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Bracing.png",
             "Brace", "Bracing");
         public TreeNodeInfoVM Brace { get => _brace; set => _brace = value; }
-        #endregion █Ё эшщ
-        #region ╩юэёЄЁєъЄюЁ√
+        #endregion Connections and elements
+        #region Constructors
         /// <summary>
         /// This runs the parameterless constructor first, so captions taken from global state are
         /// in place before the host- and material-specific changes. mt defaults to wood, so only an
@@ -248,19 +248,19 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms
             // built instance; running these lines twice on the same nodes would give
             // "FloorFloor...". CommonSettings gets its full key above instead, and Brace keeps its
             // key without the prefix.
-            string tt = "Floor";
-            Ret.WallFraming.PreviewResourceImage = tt + Ret.WallFraming.PreviewResourceImage;
-            Ret.WindowFraming.PreviewResourceImage = tt + Ret.WindowFraming.PreviewResourceImage;
-            Ret.DoorFraming.PreviewResourceImage = tt + Ret.DoorFraming.PreviewResourceImage;
-            Ret.OpeningFraming.PreviewResourceImage = tt + Ret.OpeningFraming.PreviewResourceImage;
-            Ret.LConnection.PreviewResourceImage = tt + Ret.LConnection.PreviewResourceImage;
-            Ret.TConnection.PreviewResourceImage = tt + Ret.TConnection.PreviewResourceImage;
-            Ret.FConnection.PreviewResourceImage = tt + Ret.FConnection.PreviewResourceImage;
-            Ret.VConnection.PreviewResourceImage = tt + Ret.VConnection.PreviewResourceImage;
-            Ret.Ridge.PreviewResourceImage = tt + Ret.Ridge.PreviewResourceImage;
-            Ret.Nogging.PreviewResourceImage = tt + Ret.Nogging.PreviewResourceImage;
-            Ret.Nogging2.PreviewResourceImage = tt + Ret.Nogging2.PreviewResourceImage;
-            Ret.VerticalNogging.PreviewResourceImage = tt + Ret.VerticalNogging.PreviewResourceImage;
+            string hostPrefix = "Floor";
+            Ret.WallFraming.PreviewResourceImage = hostPrefix + Ret.WallFraming.PreviewResourceImage;
+            Ret.WindowFraming.PreviewResourceImage = hostPrefix + Ret.WindowFraming.PreviewResourceImage;
+            Ret.DoorFraming.PreviewResourceImage = hostPrefix + Ret.DoorFraming.PreviewResourceImage;
+            Ret.OpeningFraming.PreviewResourceImage = hostPrefix + Ret.OpeningFraming.PreviewResourceImage;
+            Ret.LConnection.PreviewResourceImage = hostPrefix + Ret.LConnection.PreviewResourceImage;
+            Ret.TConnection.PreviewResourceImage = hostPrefix + Ret.TConnection.PreviewResourceImage;
+            Ret.FConnection.PreviewResourceImage = hostPrefix + Ret.FConnection.PreviewResourceImage;
+            Ret.VConnection.PreviewResourceImage = hostPrefix + Ret.VConnection.PreviewResourceImage;
+            Ret.Ridge.PreviewResourceImage = hostPrefix + Ret.Ridge.PreviewResourceImage;
+            Ret.Nogging.PreviewResourceImage = hostPrefix + Ret.Nogging.PreviewResourceImage;
+            Ret.Nogging2.PreviewResourceImage = hostPrefix + Ret.Nogging2.PreviewResourceImage;
+            Ret.VerticalNogging.PreviewResourceImage = hostPrefix + Ret.VerticalNogging.PreviewResourceImage;
             Ret.Brace.PreviewResourceImage = Ret.Brace.PreviewResourceImage;
 
             return Ret;
@@ -316,19 +316,19 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms
 
             // This is the same prefixing as in GetFloorInfo, so "OpeningFrame" becomes
             // "RoofOpeningFrame". It needs a fresh instance so that no key gets prefixed twice.
-            string tt = "Roof";
-            Ret.WallFraming.PreviewResourceImage = tt + Ret.WallFraming.PreviewResourceImage;
-            Ret.WindowFraming.PreviewResourceImage = tt + Ret.WindowFraming.PreviewResourceImage;
-            Ret.DoorFraming.PreviewResourceImage = tt + Ret.DoorFraming.PreviewResourceImage;
-            Ret.OpeningFraming.PreviewResourceImage = tt + Ret.OpeningFraming.PreviewResourceImage;
-            Ret.LConnection.PreviewResourceImage = tt + Ret.LConnection.PreviewResourceImage;
-            Ret.TConnection.PreviewResourceImage = tt + Ret.TConnection.PreviewResourceImage;
-            Ret.FConnection.PreviewResourceImage = tt + Ret.FConnection.PreviewResourceImage;
-            Ret.VConnection.PreviewResourceImage = tt + Ret.VConnection.PreviewResourceImage;
-            Ret.Ridge.PreviewResourceImage = tt + Ret.Ridge.PreviewResourceImage;
-            Ret.Nogging.PreviewResourceImage = tt + Ret.Nogging.PreviewResourceImage;
-            Ret.Nogging2.PreviewResourceImage = tt + Ret.Nogging2.PreviewResourceImage;
-            Ret.VerticalNogging.PreviewResourceImage = tt + Ret.VerticalNogging.PreviewResourceImage;
+            string hostPrefix = "Roof";
+            Ret.WallFraming.PreviewResourceImage = hostPrefix + Ret.WallFraming.PreviewResourceImage;
+            Ret.WindowFraming.PreviewResourceImage = hostPrefix + Ret.WindowFraming.PreviewResourceImage;
+            Ret.DoorFraming.PreviewResourceImage = hostPrefix + Ret.DoorFraming.PreviewResourceImage;
+            Ret.OpeningFraming.PreviewResourceImage = hostPrefix + Ret.OpeningFraming.PreviewResourceImage;
+            Ret.LConnection.PreviewResourceImage = hostPrefix + Ret.LConnection.PreviewResourceImage;
+            Ret.TConnection.PreviewResourceImage = hostPrefix + Ret.TConnection.PreviewResourceImage;
+            Ret.FConnection.PreviewResourceImage = hostPrefix + Ret.FConnection.PreviewResourceImage;
+            Ret.VConnection.PreviewResourceImage = hostPrefix + Ret.VConnection.PreviewResourceImage;
+            Ret.Ridge.PreviewResourceImage = hostPrefix + Ret.Ridge.PreviewResourceImage;
+            Ret.Nogging.PreviewResourceImage = hostPrefix + Ret.Nogging.PreviewResourceImage;
+            Ret.Nogging2.PreviewResourceImage = hostPrefix + Ret.Nogging2.PreviewResourceImage;
+            Ret.VerticalNogging.PreviewResourceImage = hostPrefix + Ret.VerticalNogging.PreviewResourceImage;
             Ret.Brace.PreviewResourceImage = Ret.Brace.PreviewResourceImage;
             return Ret;
         }
@@ -482,32 +482,32 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms
             {
                 // Any host other than RoofFrame that is not a wall falls in here as "Floor". For
                 // example, RoofFrame gives ...\Tree\Roof_Flooring\Common_Settings.png.
-                string tt = "Floor";
+                string hostPrefix = "Floor";
                 if (ft == FrameHostType.RoofFrame)
-                    tt = "Roof";
-                Ret.CommonSettings.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Flooring\\Common_Settings.png";
+                    hostPrefix = "Roof";
+                Ret.CommonSettings.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Common_Settings.png";
                 Ret.CommonSettings.PreviewResourceImage = $"FlooringWallFrame";
-                Ret.WallFraming.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Flooring\\Wall_Framing.png";
-                Ret.WindowFraming.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Flooring\\Window_Framing.png";
+                Ret.WallFraming.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Wall_Framing.png";
+                Ret.WindowFraming.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Window_Framing.png";
                 Ret.WindowFraming.PreviewResourceImage = "LogOpeningFrame";
-                Ret.DoorFraming.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Flooring\\Door_Framing.png";
+                Ret.DoorFraming.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Door_Framing.png";
                 Ret.DoorFraming.PreviewResourceImage = "LogOpeningFrame";
-                Ret.OpeningFraming.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Flooring\\Opening_Framing.png";
+                Ret.OpeningFraming.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Opening_Framing.png";
                 Ret.OpeningFraming.PreviewResourceImage = "LogOpeningFrame";
 
-                Ret.LConnection.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Flooring\\L_Connections.png";
-                Ret.TConnection.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Flooring\\T_Connections.png";
-                Ret.FConnection.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Flooring\\Free_End_Connection.png";
-                Ret.VConnection.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Flooring\\V_Connections.png";
-                Ret.Ridge.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Flooring\\Ridge.png";
+                Ret.LConnection.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\L_Connections.png";
+                Ret.TConnection.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\T_Connections.png";
+                Ret.FConnection.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Free_End_Connection.png";
+                Ret.VConnection.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\V_Connections.png";
+                Ret.Ridge.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Ridge.png";
                 Ret.Nogging.PreviewResourceImage = "LogOpeningFrame";
-                Ret.Nogging.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Flooring\\Common_Settings.png";
+                Ret.Nogging.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Common_Settings.png";
                 Ret.Nogging2.PreviewResourceImage = "LogOpeningFrame";
-                Ret.Nogging2.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Flooring\\Common_Settings.png";
+                Ret.Nogging2.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Common_Settings.png";
                 Ret.VerticalNogging.PreviewResourceImage = "LogOpeningFrame";
-                Ret.VerticalNogging.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Flooring\\FLFlooring.png";
+                Ret.VerticalNogging.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\FLFlooring.png";
                 Ret.Nogging2.DisplayName = ("Flooring");//locrm
-                Ret.Brace.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Flooring\\Bracing.png";
+                Ret.Brace.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Flooring\\Bracing.png";
                 Ret.CommonSettings.PreviewResourceImage = "FlooringWallFrame";
 
                 Ret.WallFraming.IsVisible = true;
@@ -528,9 +528,9 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms
 
                 // These three icons use the plain host frame folders, such as
                 // ...\Tree\FloorFrame\AddVer.png, not the Flooring folders.
-                Ret.VerAdditionalElements.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "Frame\\AddVer.png";
-                Ret.HorAdditionalElements.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "Frame\\AddHor.png";
-                Ret.CutOpenings.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "Frame\\CutOpenings.png";
+                Ret.VerAdditionalElements.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "Frame\\AddVer.png";
+                Ret.HorAdditionalElements.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "Frame\\AddHor.png";
+                Ret.CutOpenings.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "Frame\\CutOpenings.png";
             }
             else
             {
@@ -621,25 +621,25 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms
 
             if (ft != FrameHostType.WallFrame)
             {
-                string tt = "Floor";
+                string hostPrefix = "Floor";
                 if (ft == FrameHostType.RoofFrame)
-                    tt = "Roof";
-                Ret.CommonSettings.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Batten\\Common_Settings.png";
-                Ret.WallFraming.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Batten\\Wall_Framing.png";
-                Ret.WindowFraming.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Batten\\Window_Framing.png";
-                Ret.DoorFraming.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Batten\\Door_Framing.png";
-                Ret.OpeningFraming.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Batten\\Opening_Framing.png";
-                Ret.LConnection.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Batten\\L_Connections.png";
-                Ret.TConnection.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Batten\\T_Connections.png";
-                Ret.FConnection.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Batten\\Free_End_Connection.png";
-                Ret.VConnection.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Batten\\V_Connections.png";
-                Ret.Ridge.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Batten\\Ridge.png";
-                Ret.Nogging.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Batten\\Noging.png";
-                Ret.Nogging2.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Batten\\Noging.png";
+                    hostPrefix = "Roof";
+                Ret.CommonSettings.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Common_Settings.png";
+                Ret.WallFraming.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Wall_Framing.png";
+                Ret.WindowFraming.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Window_Framing.png";
+                Ret.DoorFraming.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Door_Framing.png";
+                Ret.OpeningFraming.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Opening_Framing.png";
+                Ret.LConnection.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\L_Connections.png";
+                Ret.TConnection.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\T_Connections.png";
+                Ret.FConnection.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Free_End_Connection.png";
+                Ret.VConnection.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\V_Connections.png";
+                Ret.Ridge.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Ridge.png";
+                Ret.Nogging.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Noging.png";
+                Ret.Nogging2.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Noging.png";
                 // Unlike the other icons in this branch, this one comes from the host frame
                 // folder, for example ...\Tree\RoofFrame\ContinuousNoging.png.
-                Ret.VerticalNogging.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "Frame\\ContinuousNoging.png";
-                Ret.Brace.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + tt + "_Batten\\Bracing.png";
+                Ret.VerticalNogging.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "Frame\\ContinuousNoging.png";
+                Ret.Brace.ResourceImage = "pack://application:,,,/MelteTro.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + hostPrefix + "_Batten\\Bracing.png";
 
                 Ret.CommonSettings.PreviewResourceImage = "BattenWallFrame";
                 Ret.Nogging.DisplayName = ("Batten");//locrm
@@ -914,17 +914,17 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms
         {
             // Siding shares the "Log" prefix, and Wood on floor and roof hosts both get "Floor".
             // Any Ct not listed, such as the nailer types, gets no prefix.
-            string tt = "";
+            string prefix = "";
             switch (Ct)
             {
-                case ConfigurationType.VerticalSiding: tt = "VerticalSiding"; break;
-                case ConfigurationType.WoodLog: tt = "Log"; break;
-                case ConfigurationType.Siding: tt = "Log"; break;
-                case ConfigurationType.Batting: tt = "Batten"; break;
+                case ConfigurationType.VerticalSiding: prefix = "VerticalSiding"; break;
+                case ConfigurationType.WoodLog: prefix = "Log"; break;
+                case ConfigurationType.Siding: prefix = "Log"; break;
+                case ConfigurationType.Batting: prefix = "Batten"; break;
                 case ConfigurationType.Wood:
                     {
                         if (Ft != FrameHostType.WallFrame)
-                            tt = $"Floor";
+                            prefix = $"Floor";
                         break;
                     }
             }
@@ -942,35 +942,35 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms
                                 case StudType.HeaderStud:
                                 case StudType.TopSupportHeaderStud:
                                     {
-                                        return tt + "WindowFraming_Header";
+                                        return prefix + "WindowFraming_Header";
                                     }
                                 case StudType.KingStud:
                                     {
-                                        return tt + "WindowFraming_King_Studs";
+                                        return prefix + "WindowFraming_King_Studs";
                                     }
                                 case StudType.SillStud:
                                     {
-                                        return tt + "WindowFraming_Sill";
+                                        return prefix + "WindowFraming_Sill";
                                     }
                                 case StudType.TrimmerStud:
                                     {
-                                        return tt + "WindowFraming_Trimmer_Studs";
+                                        return prefix + "WindowFraming_Trimmer_Studs";
                                     }
                                 case StudType.TopTrimmerStud:
                                     {
-                                        return tt + "WindowFraming_Top_Trimmer_Studs";
+                                        return prefix + "WindowFraming_Top_Trimmer_Studs";
                                     }
                                 case StudType.BottomCripleStud:
                                     {
-                                        return tt + "WindowFraming_Bottom_Cripple_Studs";
+                                        return prefix + "WindowFraming_Bottom_Cripple_Studs";
                                     }
                                 case StudType.TopCrippleStud:
                                     {
-                                        return tt + "WindowFraming_Top_Cripple_Studs";
+                                        return prefix + "WindowFraming_Top_Cripple_Studs";
                                     }
                                 case StudType.BottomTrimmerStud:
                                     {
-                                        return tt + "WindowFraming_Bottom_Trimmer_Studs";
+                                        return prefix + "WindowFraming_Bottom_Trimmer_Studs";
                                     }
                             }
                             return WindowFraming.PreviewResourceImage;
@@ -982,28 +982,28 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms
                                 case StudType.HeaderStud:
                                 case StudType.TopSupportHeaderStud:
                                     {
-                                        return tt + "DoorFraming_Header";
+                                        return prefix + "DoorFraming_Header";
                                     }
                                 case StudType.KingStud:
                                     {
-                                        return tt + "DoorFraming_King_Studs";
+                                        return prefix + "DoorFraming_King_Studs";
                                     }
                                 // Door sills reuse the window sill key.
                                 case StudType.SillStud:
                                     {
-                                        return tt + "WindowFraming_Sill";
+                                        return prefix + "WindowFraming_Sill";
                                     }
                                 case StudType.TrimmerStud:
                                     {
-                                        return tt + "DoorFraming_Trimmer_Studs";
+                                        return prefix + "DoorFraming_Trimmer_Studs";
                                     }
                                 case StudType.TopTrimmerStud:
                                     {
-                                        return tt + "DoorFraming_Top_Trimmer_Studs";
+                                        return prefix + "DoorFraming_Top_Trimmer_Studs";
                                     }
                                 case StudType.TopCrippleStud:
                                     {
-                                        return tt + "DoorFraming_Top_Cripple_Studs";
+                                        return prefix + "DoorFraming_Top_Cripple_Studs";
                                     }
                             }
                             return DoorFraming.PreviewResourceImage;
@@ -1016,34 +1016,34 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms
                             {
                                 case StudType.TopStud:
                                     {
-                                        return tt + "WallFraming_Top_Plate";
+                                        return prefix + "WallFraming_Top_Plate";
                                     }
                                 case StudType.BottomStud:
                                     {
                                         switch (tag)
                                         {
                                             case "Bottom_Plate_Cut":
-                                                return tt + "WallFraming_Bottom_Plate_Cut";
+                                                return prefix + "WallFraming_Bottom_Plate_Cut";
                                             case "Bottom_Plate__Not_Cut":
-                                                return tt + "WallFraming_Bottom_Plate__Not_Cut";
+                                                return prefix + "WallFraming_Bottom_Plate__Not_Cut";
                                             default:
-                                                return tt + "WallFraming_Bottom_Plate";
+                                                return prefix + "WallFraming_Bottom_Plate";
                                         }
                                     }
                                 // The tag itself is the key, so the Log prefix with tag "Nogging"
                                 // gives "LogNogging".
                                 case StudType.NoggingStud:
                                     {
-                                        return tt + tag;
+                                        return prefix + tag;
                                     }
                                 case StudType.VerticalStud:
                                     {
-                                        return tt + "WallFraming_Vertical_Stud";
+                                        return prefix + "WallFraming_Vertical_Stud";
                                     }
                             }
                             // Any other stud type gets the prefixed opening frame key, for example
                             // "BattenOpeningFrame".
-                            return tt + "OpeningFrame";
+                            return prefix + "OpeningFrame";
                         }
                 }
             }
@@ -1063,39 +1063,39 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms
             {
                 if (treeTabs != null)
                 {
-                    foreach (var pp in treeTabs)
+                    foreach (var tab in treeTabs)
                     {
                         try
                         {
-                            if (pp?.RuleParamProvider != null)
+                            if (tab?.RuleParamProvider != null)
                             {
                                 // Children of these tabs keep their names.
-                                if (pp.TAG != "DetailsOnHorElements" && pp.TAG != "VerHoleElements"
-                                        && pp.TAG != "DetailsOnStud" && pp.TAG != "AdditionalDetails" && pp.TAG != "HorAdditionalElements")
-                                    foreach (var p in pp.RuleParamProvider)
+                                if (tab.TAG != "DetailsOnHorElements" && tab.TAG != "VerHoleElements"
+                                        && tab.TAG != "DetailsOnStud" && tab.TAG != "AdditionalDetails" && tab.TAG != "HorAdditionalElements")
+                                    foreach (var provider in tab.RuleParamProvider)
                                     {
                                         // Providers tagged CustomDisplayName are never renamed,
                                         // neither here nor in the nested pass.
-                                        if (p.TAG == "CustomDisplayName")
+                                        if (provider.TAG == "CustomDisplayName")
                                             continue;
                                         // Providers with these tags keep their names but are still
                                         // searched for nested providers below.
-                                        if (p.TAG != "CustomHeaderSill" && p.TAG != "JoinedOpeningBottomTrimmer"
-                                            && p.TAG != "JoinedTrimmerCustomType")
+                                        if (provider.TAG != "CustomHeaderSill" && provider.TAG != "JoinedOpeningBottomTrimmer"
+                                            && provider.TAG != "JoinedTrimmerCustomType")
                                         {
-                                            var tabName = GetTabName(Ct, p.TAG, p.GroupName, p.StudsType, mt);
+                                            var tabName = GetTabName(Ct, provider.TAG, provider.GroupName, provider.StudsType, mt);
                                             // Nogging entries get a suffix from
                                             // GetRomanNumberFromIndexSkipFirst and blocks one from
                                             // GetIndexString, so entries sharing a stud type get
                                             // different names.
-                                            if (p is NoggingInfoVM no)
-                                                p.DisplayName = tabName + NoggingInfoVM.GetRomanNumberFromIndexSkipFirst(no.Index);
-                                            else if (p is NoggingBlockVm bl)
-                                                p.DisplayName = tabName + bl.GetIndexString();
+                                            if (provider is NoggingInfoVM nogging)
+                                                provider.DisplayName = tabName + NoggingInfoVM.GetRomanNumberFromIndexSkipFirst(nogging.Index);
+                                            else if (provider is NoggingBlockVm block)
+                                                provider.DisplayName = tabName + block.GetIndexString();
                                             else
-                                                p.DisplayName = tabName;
+                                                provider.DisplayName = tabName;
                                         }
-                                        if (p is DoubleTabOpeningRuleParameterProviderBase opp)
+                                        if (provider is DoubleTabOpeningRuleParameterProviderBase openingProvider)
                                         {
                                             try
                                             {
@@ -1103,29 +1103,29 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms
                                                 // RuleParameterExtended. An element of another type
                                                 // throws, and the catch then ends the pass for this
                                                 // provider's remaining parameters.
-                                                foreach (RuleParameterExtended op in opp.RuleParameters)
+                                                foreach (RuleParameterExtended parameter in openingProvider.RuleParameters)
                                                 {
-                                                    if (op.ValueObject is ObservableCollectionEx<IRuleParameterExtendedProvider> obbbb)
+                                                    if (parameter.ValueObject is ObservableCollectionEx<IRuleParameterExtendedProvider> nestedProviders)
                                                     {
-                                                        foreach (IRuleParameterExtendedProvider opppp in obbbb)
+                                                        foreach (IRuleParameterExtendedProvider nestedProvider in nestedProviders)
                                                         {
-                                                            if (opppp == null)
+                                                            if (nestedProvider == null)
                                                                 continue;
                                                             // The nested pass skips only CustomHeaderSill and
                                                             // CustomDisplayName, so the two joined trimmer tags
                                                             // are renamed here.
-                                                            if (opppp.TAG == "CustomHeaderSill")
+                                                            if (nestedProvider.TAG == "CustomHeaderSill")
                                                                 continue;
-                                                            if (opppp.TAG == "CustomDisplayName")
+                                                            if (nestedProvider.TAG == "CustomDisplayName")
                                                                 continue;
 
-                                                            var tabName = GetTabName(Ct, opppp.TAG, opppp.GroupName, opppp.StudsType, mt);
-                                                            if (opppp is NoggingInfoVM no)
-                                                                opppp.DisplayName = tabName + NoggingInfoVM.GetRomanNumberFromIndexSkipFirst(no.Index);
-                                                            else if (opppp is NoggingBlockVm bl)
-                                                                opppp.DisplayName = tabName + bl.GetIndexString();
+                                                            var tabName = GetTabName(Ct, nestedProvider.TAG, nestedProvider.GroupName, nestedProvider.StudsType, mt);
+                                                            if (nestedProvider is NoggingInfoVM nogging)
+                                                                nestedProvider.DisplayName = tabName + NoggingInfoVM.GetRomanNumberFromIndexSkipFirst(nogging.Index);
+                                                            else if (nestedProvider is NoggingBlockVm block)
+                                                                nestedProvider.DisplayName = tabName + block.GetIndexString();
                                                             else
-                                                                opppp.DisplayName = tabName;
+                                                                nestedProvider.DisplayName = tabName;
                                                         }
                                                     }
                                                 }
@@ -1167,6 +1167,6 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms
             }
             return defaultValue;
         }
-        #endregion ╩юэёЄЁєъЄюЁ√
+        #endregion Constructors
     }
 }
