@@ -1,4 +1,3 @@
-using System.Security.Policy;
 using Autodesk.Revit.DB;
 
 namespace MelteTro.Revit.FramingExtensions4D.Classes.Framing.Update

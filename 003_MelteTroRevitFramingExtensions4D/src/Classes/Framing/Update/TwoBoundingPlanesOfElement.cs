@@ -12,10 +12,10 @@ namespace MelteTro.Revit.FramingExtensions4D.Classes.Framing.Update
         public PlannarFaceData Side1 { get => _side1; set => _side1 = value; }
         public PlannarFaceData Side2 { get => _side2; set => _side2 = value; }
 
-        public TwoBoundingPlanesOfElement(PlannarFaceData pfd1, PlannarFaceData pfd2)
+        public TwoBoundingPlanesOfElement(PlannarFaceData side1, PlannarFaceData side2)
         {
-            Side1 = pfd1;
-            Side2 = pfd2;
+            Side1 = side1;
+            Side2 = side2;
         }
     }
 }

@@ -72,18 +72,18 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
 
         protected void OnWindowSizeChanged(object sender, SizeChangedEventArgs e)
         {
-            var newSize = e.NewSize.Width;
-            var previousSize = e.PreviousSize.Width;
+            var newWidth = e.NewSize.Width;
+            var previousWidth = e.PreviousSize.Width;
 
             // Runs once: the first layout reports a previous width of 0 and is skipped, and the
             // next resize captures the width, or the width it left when that resize is a collapse.
-            if (_widthOnStart == 0 && previousSize != 0)
+            if (_widthOnStart == 0 && previousWidth != 0)
             {
-                _widthOnStart = Math.Abs(newSize - _widthCollapsed) < 1 ? previousSize : newSize;
+                _widthOnStart = Math.Abs(newWidth - _widthCollapsed) < 1 ? previousWidth : newWidth;
                 // From here on only the height follows the content, so the collapse and expand
                 // widths are not overridden by measurement.
                 SizeToContent = SizeToContent.Height;
-                Width = newSize;
+                Width = newWidth;
 
                 // A collapse requested before the width was captured is applied now, so the expand
                 // has a width to return to.

@@ -140,14 +140,14 @@ namespace MelteTro.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
             {
                 if (param != null)
                 {
-                    if (param is UiGroupCaption)
+                    if (param is UiGroupCaption caption)
                     {
-                        if (!string.IsNullOrWhiteSpace((param as UiGroupCaption).DisplayImage))
-                            SetPrimaryImage((param as UiGroupCaption).DisplayImage);
+                        if (!string.IsNullOrWhiteSpace(caption.DisplayImage))
+                            SetPrimaryImage(caption.DisplayImage);
                         else
                             SetPrimaryImage("");
-                        if (!string.IsNullOrWhiteSpace((param as UiGroupCaption).DisplayImageSecondary))
-                            SetSecondaryImage((param as UiGroupCaption).DisplayImageSecondary);
+                        if (!string.IsNullOrWhiteSpace(caption.DisplayImageSecondary))
+                            SetSecondaryImage(caption.DisplayImageSecondary);
                         else
                             SetSecondaryImage("");
                     }

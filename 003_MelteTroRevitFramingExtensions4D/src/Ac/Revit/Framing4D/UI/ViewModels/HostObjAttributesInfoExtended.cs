@@ -16,7 +16,6 @@ using MelteTro.Revit.FramingExtensions4D.Classes;
 using Autodesk.Revit.DB.Structure;
 using MelteTro.Revit.FramingExtensions4D;
 using Colors = System.Windows.Media.Colors;
-using Ac.Revit.Framing4D.UI.ViewModels;
 using Autodesk.Revit.DB;
 
 // ReSharper disable once CheckNamespace
@@ -97,10 +96,9 @@ public class FrameConfigurationBase
     {
         // The NONE entry uses "-1" as its Guid and an undefined material, so it can be told apart
         // from real configurations by its type or Guid.
-        FrameConfigurationBase noneConfig = new FrameConfigurationBase(GetNoneString(), "-1",
+        return new FrameConfigurationBase(GetNoneString(), "-1",
             ConfigurationType.NONE,
             (int) StructuralMaterialType.Undefined, null);
-        return noneConfig;
     }
 
     public static string GetNoneString()
